@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+namespace Hello_world
+{
+    public partial class DisplayModeMenu : System.Web.UI.UserControl
+    {
+        /// <summary>
+        /// Nothing runs on load; this menu does nothing from code-behind on any request.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
