@@ -63,4 +63,12 @@ public class SiteTests(Site site) : IClassFixture<Site>
         Assert.DoesNotContain("<h4>", page);
         Assert.DoesNotMatch("<h[34]>", Choose(page, "Browse"));
     }
+
+    [Fact]
+    public void AjaxPageShowsLabelsAndDatePicker() => Assert.Matches(
+        "(?s)id=\"Label1\">\\w.+id=\"Label2\">\\w.+id=\"ajaxUControl1_TextBox1\" type=\"date\"", Get("ajaxWebParts2.aspx"));
+
+    [Fact]
+    public void WatermarkShowsInEmptyTextBox() =>
+        Assert.Contains("id=\"watermarkExUControl1_TextBox1\" placeholder=\"Type your name\"", Get("ajaxWebParts2.aspx"));
 }
