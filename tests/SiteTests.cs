@@ -27,7 +27,8 @@ public sealed class Site : IDisposable
 
 public class SiteTests(Site site) : IClassFixture<Site>
 {
-    const string Editor = "EditiorZonePractice.aspx", Menu = "DisplayModeMenu1$Mode";
+    const string Editor = "EditiorZonePractice.aspx", Menu = "DisplayModeMenu1$Mode", Controls = "userControl.aspx",
+        Images = "ajaximageUControl1$";
 
     string Get(string url) => site.Http.GetStringAsync(url).Result;
 
@@ -71,4 +72,27 @@ public class SiteTests(Site site) : IClassFixture<Site>
     [Fact]
     public void WatermarkShowsInEmptyTextBox() =>
         Assert.Contains("id=\"watermarkExUControl1_TextBox1\" placeholder=\"Type your name\"", Get("ajaxWebParts2.aspx"));
+
+    [Fact]
+    public void UserControlPageShowsItsControls()
+    {
+        var page = Get(Controls);
+        Assert.Matches("(?s)id=\"Label1\".+WebUserControl1 says hello.+_messageLabel\">No message yet.+" +
+            "id=\"TreeView1\".+id=\"Calendar1\"", page);
+        Assert.DoesNotContain("<h4>", page);
+    }
+
+    [Fact]
+    public void TimerTicksChangeTheImage()
+    {
+        var page = Get(Controls);
+        var seen = new SortedSet<string>();
+        for (int tick = 0; tick < 30 && seen.Count < 2; tick++)
+            seen.Add(Regex.Match(Post(Controls, page, "__ASYNCPOST", "true", "__EVENTTARGET", Images + "Timer1",
+                Images + "ScriptManager1", Images + "UpdatePanel1|" + Images + "Timer1"),
+                "_UpdatePanel2\\|\\s*<img id=\"ajaximageUControl1_Image1\" src=\"(Image/Img[12])\"").Groups[1].Value);
+        Assert.Equal(["Image/Img1", "Image/Img2"], seen);
+        var images = seen.Select(url => site.Http.GetByteArrayAsync(url).Result).ToArray();
+        Assert.NotEqual(images[0], images[1]);
+    }
 }
