@@ -5,5 +5,5 @@
 <asp:Timer ID="Timer1" runat="server" Interval="3000" OnTick="Timer1_Tick" />
 </ContentTemplate></asp:UpdatePanel>
 <asp:UpdatePanel ID="UpdatePanel2" runat="server"><ContentTemplate>
-<asp:Image ID="Image1" runat="server" ImageUrl="Image/Img1" />
+<asp:Image ID="Image1" runat="server" ImageUrl="Image/Img1.png" />
 </ContentTemplate></asp:UpdatePanel>

@@ -19,8 +19,8 @@ namespace Hello_world
             Random rn = new Random();
             // The upper bound is exclusive, so i is only ever 1 or 2.
             int i = rn.Next(1, 3);
-            // Yields "Image/Img1" or "Image/Img2".
-            Image1.ImageUrl = "Image/Img" + i;
+            // Yields "Image/Img1.png" or "Image/Img2.png".
+            Image1.ImageUrl = "Image/Img" + i + ".png";
         }
     }
 }

@@ -90,8 +90,8 @@ public class SiteTests(Site site) : IClassFixture<Site>
         for (int tick = 0; tick < 30 && seen.Count < 2; tick++)
             seen.Add(Regex.Match(Post(Controls, page, "__ASYNCPOST", "true", "__EVENTTARGET", Images + "Timer1",
                 Images + "ScriptManager1", Images + "UpdatePanel1|" + Images + "Timer1"),
-                "_UpdatePanel2\\|\\s*<img id=\"ajaximageUControl1_Image1\" src=\"(Image/Img[12])\"").Groups[1].Value);
-        Assert.Equal(["Image/Img1", "Image/Img2"], seen);
+                "_UpdatePanel2\\|\\s*<img id=\"ajaximageUControl1_Image1\" src=\"(Image/Img[12]\\.png)\"").Groups[1].Value);
+        Assert.Equal(["Image/Img1.png", "Image/Img2.png"], seen);
         var images = seen.Select(url => site.Http.GetByteArrayAsync(url).Result).ToArray();
         Assert.NotEqual(images[0], images[1]);
     }
